@@ -1,8 +1,5 @@
 using System.Workflow.Activities;
-using System.Workflow.ComponentModel.Compiler;
-using System.Workflow.ComponentModel.Serialization;
 using System.Workflow.ComponentModel;
-using System.Workflow.ComponentModel.Design;
 using System.Workflow.Runtime;
 
 namespace ArabaStateMachineLib
