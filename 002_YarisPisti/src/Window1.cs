@@ -35,12 +35,12 @@ namespace YarisPisti
       void _arabaServisi_MesajAlindi(object sender, MesajAlindiEventArgs e)
       {
           // Follows whichever instance last sent a message, so later button clicks target that
-          // instance.
-          ornekId = e.InstanceId;
-          GuncellemeTemsilcisi gt = delegate { lblGelenMesaj.Content = e.Bilgi.ToString(); };
+          // instance; ornekId is set on the UI thread, which alone reads it.
+          GuncellemeTemsilcisi gt = delegate { ornekId = e.InstanceId; lblGelenMesaj.Content = e.Bilgi.ToString(); };
           // The service raises this event on a workflow thread, so the label must be updated
-          // through the dispatcher; Invoke blocks that thread until the UI has run the update.
-          Dispatcher.Invoke(DispatcherPriority.Normal, gt);
+          // through the dispatcher; BeginInvoke does not wait for the UI thread, which may itself
+          // be waiting in a raise for this workflow to go idle.
+          Dispatcher.BeginInvoke(DispatcherPriority.Normal, gt);
       }
 
       private void btnYeniAraba_Click(object sender, RoutedEventArgs e)
